@@ -174,7 +174,7 @@ namespace WindowsApplication1 {
                 strGameVersion = "TWC";
             } else if (str1.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(AOE3_EXE_NAME)), iIndex1 * 3) >= 0) {
                 iIndex1 = Convert.ToInt32(Math.Round(str1.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(AOE3_EXE_NAME))) / 3.0f));
-                iIndex1 += +TAD_EXE_NAME.Length * 2;
+                iIndex1 += +AOE3_EXE_NAME.Length * 2;
                 bIsTAD = true;
                 strGameVersion = "Normal";
 

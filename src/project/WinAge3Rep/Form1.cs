@@ -30,9 +30,9 @@ namespace WindowsApplication1 {
 
         public Form1() {
             this.Load += new System.EventHandler(this.Form1_Load);
-            this.Resize += new System.EventHandler(this.Form1_Resize);
             this.alFilePaths = new System.Collections.ArrayList();
             InitializeComponent();
+            this.Resize += new System.EventHandler(this.Form1_Resize);
         }
 
         private void Form1_Load(object sender, System.EventArgs e) {

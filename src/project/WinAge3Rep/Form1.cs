@@ -407,6 +407,7 @@ namespace WindowsApplication1 {
             this.ListBox1.DisplayMember = "Value";
             this.ListBox1.ValueMember = "Key";
             Debug.WriteLine("4.5 " + this.ListBox1.SelectedIndex.ToString());
+            ((CurrencyManager)this.BindingContext[this.alFilePaths]).Refresh();
             this.ListBox1.DataSource = this.alFilePaths;
             Debug.WriteLine("5 " + this.ListBox1.SelectedIndex.ToString());
             this.ListBox1.ClearSelected();

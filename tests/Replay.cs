@@ -42,7 +42,7 @@ namespace WindowsApplication1.Tests {
             return strPath;
         }
 
-        // プレイヤー1人の TAD リプレイ
+        // プレイヤー2人の TAD リプレイ
         public static string WriteTAD(string strFileName) {
             return Write(strFileName, "age3y.exe", "6.0108.0321.0137",
                 "gamename", "test", "gamefilename", "great plains", "gamenumplayers", 2,

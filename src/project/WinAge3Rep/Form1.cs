@@ -147,7 +147,12 @@ namespace WindowsApplication1 {
             }
             DeflateStream zs = new System.IO.Compression.DeflateStream(fs, System.IO.Compression.CompressionMode.Decompress);
             byte[] datMem = new Byte[fileByteCount + 1];
-            zs.Read(datMem, 0, fileByteCount);
+            int iReadByte = 0;
+            int iReadCount = 0;
+            do {
+                iReadCount = zs.Read(datMem, iReadByte, fileByteCount - iReadByte);
+                iReadByte += iReadCount;
+            } while (iReadCount > 0 && iReadByte < fileByteCount);
             zs.Close(); // もうつかわなさそうだけど閉じておく
 
             // いったん小さくして処理する

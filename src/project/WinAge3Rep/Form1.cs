@@ -149,10 +149,16 @@ namespace WindowsApplication1 {
             byte[] datMem = new Byte[fileByteCount + 1];
             int iReadByte = 0;
             int iReadCount = 0;
-            do {
-                iReadCount = zs.Read(datMem, iReadByte, fileByteCount - iReadByte);
-                iReadByte += iReadCount;
-            } while (iReadCount > 0 && iReadByte < fileByteCount);
+            try {
+                do {
+                    iReadCount = zs.Read(datMem, iReadByte, fileByteCount - iReadByte);
+                    iReadByte += iReadCount;
+                } while (iReadCount > 0 && iReadByte < fileByteCount);
+            } catch (Exception) {
+                Interaction.MsgBox("多分データが不正なので終了します");
+                zs.Close();
+                return false;
+            }
             zs.Close(); // もうつかわなさそうだけど閉じておく
 
             // いったん小さくして処理する

@@ -100,7 +100,7 @@ namespace WindowsApplication1.Tests {
         [Fact]
         public void Button1_ShowsAndListsTheChosenReplayOrCancels() {
             using (Form1 form = Open()) {
-                Assert.Equal(new[] { "ファイルが存在しません。もう一度選択してください。" }, Ui.Messages(form.Button1.PerformClick));
+                Assert.Empty(Ui.Messages(form.Button1.PerformClick));
                 Assert.Empty(form.ListBox1.Items);
                 string strPath = Replay.WriteTAD("browse.age3Yrec");
                 Assert.Empty(Ui.Messages(form.Button1.PerformClick, dialog => {

@@ -76,6 +76,8 @@ namespace WindowsApplication1 {
 
             if (ofd.ShowDialog() == DialogResult.OK) {
                 this.TextBox3.Text = ofd.FileName;
+            } else {
+                return;
             }
 
             if (!(System.IO.File.Exists(ofd.FileName))) {

@@ -41,8 +41,8 @@ namespace WindowsApplication1 {
                 for (int iArg = 1; iArg < args.Length; iArg++) {
                     string arg = args[iArg];
                     if (File.Exists(arg)) {
-                        string strPathName = Path.GetFileName(arg);
-                        System.Collections.DictionaryEntry de = new DictionaryEntry(arg, strPathName);
+                        string strFileName = Path.GetFileName(arg);
+                        System.Collections.DictionaryEntry de = new DictionaryEntry(arg, strFileName);
                         if (!(this.alFilePaths.Contains(de))) {
                             this.alFilePaths.Add(de);
                         }
@@ -89,10 +89,10 @@ namespace WindowsApplication1 {
                 return;
             }
 
-            string strPathName = Path.GetFileName(ofd.FileName);
+            string strFileName = Path.GetFileName(ofd.FileName);
             string strFilePath = ofd.FileName;
-            if (!(this.alFilePaths.Contains(new DictionaryEntry(strFilePath, strPathName)))) {
-                this.alFilePaths.Add(new DictionaryEntry(strFilePath, strPathName));
+            if (!(this.alFilePaths.Contains(new DictionaryEntry(strFilePath, strFileName)))) {
+                this.alFilePaths.Add(new DictionaryEntry(strFilePath, strFileName));
             }
             this.alFilePaths.Sort(new CompareAsc());
             this.ShowListBox1Items();

@@ -115,7 +115,7 @@ namespace WindowsApplication1 {
         }
 
         public bool ShowRecData() {
-            bool bIsTAD = false;
+            bool bIsKnownVersion = false;
             byte[] keyStart = System.Text.Encoding.Unicode.GetBytes(START_KEY);
             string strPath = this.TextBox3.Text;
             if (strPath.Length == 0) {
@@ -166,38 +166,38 @@ namespace WindowsApplication1 {
             // いったん小さくして処理する
             byte[] datMemSmall = new byte[READ_BYTE_FROM_FILE + 1];
             System.Array.Copy(datMem, datMemSmall, Math.Min(datMem.Length, READ_BYTE_FROM_FILE));
-            string str1 = BitConverter.ToString(datMemSmall);
+            string strDatMemHex = BitConverter.ToString(datMemSmall);
             Debug.WriteLine("listbox1.selectedidex = " + this.ListBox1.SelectedIndex);
-            if ((str1.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(START_KEY))) / 3.0) < 0) {
+            if ((strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(START_KEY))) / 3.0) < 0) {
                 Interaction.MsgBox("データが見つからないので処理を中止します。");
                 return false;
             }
-            int iIndex1 = 271;
+            int iVersionIndex = 271;
             string strGameVersion = "";
             string strGameExpansion = "";
-            if (str1.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(TAD_EXE_NAME)), iIndex1 * 3) >= 0) {
-                iIndex1 = Convert.ToInt32(Math.Round(str1.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(TAD_EXE_NAME))) / 3.0f));
-                iIndex1 += +TAD_EXE_NAME.Length * 2;
-                bIsTAD = true;
+            if (strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(TAD_EXE_NAME)), iVersionIndex * 3) >= 0) {
+                iVersionIndex = Convert.ToInt32(Math.Round(strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(TAD_EXE_NAME))) / 3.0f));
+                iVersionIndex += +TAD_EXE_NAME.Length * 2;
+                bIsKnownVersion = true;
                 strGameVersion = "TAD";
-            } else if (str1.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(TWC_EXE_NAME)), iIndex1 * 3) >= 0) {
-                iIndex1 = Convert.ToInt32(Math.Round(str1.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(TWC_EXE_NAME))) / 3.0f));
-                iIndex1 += +TAD_EXE_NAME.Length * 2;
-                bIsTAD = true;
+            } else if (strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(TWC_EXE_NAME)), iVersionIndex * 3) >= 0) {
+                iVersionIndex = Convert.ToInt32(Math.Round(strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(TWC_EXE_NAME))) / 3.0f));
+                iVersionIndex += +TAD_EXE_NAME.Length * 2;
+                bIsKnownVersion = true;
                 strGameVersion = "TWC";
-            } else if (str1.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(AOE3_EXE_NAME)), iIndex1 * 3) >= 0) {
-                iIndex1 = Convert.ToInt32(Math.Round(str1.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(AOE3_EXE_NAME))) / 3.0f));
-                iIndex1 += +AOE3_EXE_NAME.Length * 2;
-                bIsTAD = true;
+            } else if (strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(AOE3_EXE_NAME)), iVersionIndex * 3) >= 0) {
+                iVersionIndex = Convert.ToInt32(Math.Round(strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(AOE3_EXE_NAME))) / 3.0f));
+                iVersionIndex += +AOE3_EXE_NAME.Length * 2;
+                bIsKnownVersion = true;
                 strGameVersion = "Normal";
 
             }
-            if (bIsTAD) {
-                if (IsInRange(datMemSmall, iIndex1, 1)) {
-                    int iLengthDataVersion = Convert.ToInt16(datMemSmall[iIndex1]);
-                    iIndex1 += 2;
-                    if (IsInRange(datMemSmall, iIndex1, iLengthDataVersion)) {
-                        string strDataVersion = Encoding.Unicode.GetString(datMemSmall, iIndex1, iLengthDataVersion);
+            if (bIsKnownVersion) {
+                if (IsInRange(datMemSmall, iVersionIndex, 1)) {
+                    int iLengthDataVersion = Convert.ToInt16(datMemSmall[iVersionIndex]);
+                    iVersionIndex += 2;
+                    if (IsInRange(datMemSmall, iVersionIndex, iLengthDataVersion)) {
+                        string strDataVersion = Encoding.Unicode.GetString(datMemSmall, iVersionIndex, iLengthDataVersion);
                         CRecordData crd = new CRecordData();
                         if (crd.htVersionString.ContainsKey(strDataVersion)) {
                             strGameExpansion = Convert.ToString(crd.htVersionString[strDataVersion]);
@@ -208,7 +208,7 @@ namespace WindowsApplication1 {
                 strGameExpansion = "unknown";
                 strGameVersion = "unknown";
             }
-            int iIndex = (int)Math.Round(str1.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(START_KEY))) / 3.0f);
+            int iIndex = (int)Math.Round(strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(START_KEY))) / 3.0f);
             iIndex -= 4;
             Hashtable htDat = new Hashtable();
             while (iIndex < READ_BYTE_FROM_FILE) {
@@ -223,7 +223,7 @@ namespace WindowsApplication1 {
                     Interaction.MsgBox("多分データが不正なので終了します");
                     return false;
                 }
-                string strParaGraph = Encoding.Unicode.GetString(datMemSmall, iIndex, intKeyLength);
+                string strKey = Encoding.Unicode.GetString(datMemSmall, iIndex, intKeyLength);
                 iIndex = iIndex + intKeyLength;
                 if (!IsInRange(datMemSmall, iIndex, 4)) {
                     Interaction.MsgBox("多分データが不正なので終了します");
@@ -233,7 +233,7 @@ namespace WindowsApplication1 {
                 iIndex = iIndex + 4;
                 switch (intDataType) {
                     case AGE3_UNSIGNED:
-                        htDat.Add(strParaGraph, "not use?");
+                        htDat.Add(strKey, "not use?");
                         iIndex = iIndex + 4;
                         break;
                     case AGE3_INTEGER:
@@ -241,7 +241,7 @@ namespace WindowsApplication1 {
                             Interaction.MsgBox("多分データが不正なので終了します");
                             return false;
                         }
-                        htDat.Add(strParaGraph, BitConverter.ToInt32(datMemSmall, iIndex));
+                        htDat.Add(strKey, BitConverter.ToInt32(datMemSmall, iIndex));
                         iIndex = iIndex + 4;
                         break;
                     case AGE3_BOOLEAN:
@@ -249,7 +249,7 @@ namespace WindowsApplication1 {
                             Interaction.MsgBox("多分データが不正なので終了します");
                             return false;
                         }
-                        htDat.Add(strParaGraph, System.BitConverter.ToBoolean(datMemSmall, iIndex));
+                        htDat.Add(strKey, System.BitConverter.ToBoolean(datMemSmall, iIndex));
                         iIndex = iIndex + 1;
                         break;
                     case AGE3_STRING:
@@ -264,14 +264,14 @@ namespace WindowsApplication1 {
                             Interaction.MsgBox("多分データが不正なので終了します");
                             return false;
                         }
-                        htDat.Add(strParaGraph, Encoding.Unicode.GetString(datMemSmall, iIndex, intDataLen).ToString());
+                        htDat.Add(strKey, Encoding.Unicode.GetString(datMemSmall, iIndex, intDataLen).ToString());
                         iIndex = iIndex + intDataLen;
                         break;
                     default:
                         Interaction.MsgBox("多分データが不正なので終了します");
                         return false;
                 }
-                if (strParaGraph == LAST_KEY) {
+                if (strKey == LAST_KEY) {
                     break;
                 }
             }

@@ -116,7 +116,6 @@ namespace WindowsApplication1 {
 
         public bool ShowRecData() {
             bool bIsKnownVersion = false;
-            byte[] keyStart = System.Text.Encoding.Unicode.GetBytes(START_KEY);
             string strPath = this.TextBox3.Text;
             if (strPath.Length == 0) {
                 Interaction.MsgBox("ファイルを選択してください");
@@ -168,7 +167,7 @@ namespace WindowsApplication1 {
             System.Array.Copy(datMem, datMemSmall, Math.Min(datMem.Length, READ_BYTE_FROM_FILE));
             string strDatMemHex = BitConverter.ToString(datMemSmall);
             Debug.WriteLine("listbox1.selectedidex = " + this.ListBox1.SelectedIndex);
-            if ((strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(START_KEY))) / 3.0) < 0) {
+            if (strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(START_KEY))) < 0) {
                 Interaction.MsgBox("データが見つからないので処理を中止します。");
                 return false;
             }
@@ -194,7 +193,7 @@ namespace WindowsApplication1 {
             }
             if (bIsKnownVersion) {
                 if (IsInRange(datMemSmall, iVersionIndex, 1)) {
-                    int iLengthDataVersion = Convert.ToInt16(datMemSmall[iVersionIndex]);
+                    int iLengthDataVersion = datMemSmall[iVersionIndex];
                     iVersionIndex += 2;
                     if (IsInRange(datMemSmall, iVersionIndex, iLengthDataVersion)) {
                         string strDataVersion = Encoding.Unicode.GetString(datMemSmall, iVersionIndex, iLengthDataVersion);
@@ -264,7 +263,7 @@ namespace WindowsApplication1 {
                             Interaction.MsgBox("多分データが不正なので終了します");
                             return false;
                         }
-                        htDat.Add(strKey, Encoding.Unicode.GetString(datMemSmall, iIndex, intDataLen).ToString());
+                        htDat.Add(strKey, Encoding.Unicode.GetString(datMemSmall, iIndex, intDataLen));
                         iIndex = iIndex + intDataLen;
                         break;
                     default:

@@ -176,17 +176,17 @@ namespace WindowsApplication1 {
             string strGameExpansion = "";
             if (strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(TAD_EXE_NAME)), iVersionIndex * 3) >= 0) {
                 iVersionIndex = Convert.ToInt32(Math.Round(strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(TAD_EXE_NAME))) / 3.0f));
-                iVersionIndex += +TAD_EXE_NAME.Length * 2;
+                iVersionIndex += TAD_EXE_NAME.Length * 2;
                 bIsKnownVersion = true;
                 strGameVersion = "TAD";
             } else if (strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(TWC_EXE_NAME)), iVersionIndex * 3) >= 0) {
                 iVersionIndex = Convert.ToInt32(Math.Round(strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(TWC_EXE_NAME))) / 3.0f));
-                iVersionIndex += +TAD_EXE_NAME.Length * 2;
+                iVersionIndex += TWC_EXE_NAME.Length * 2;
                 bIsKnownVersion = true;
                 strGameVersion = "TWC";
             } else if (strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(AOE3_EXE_NAME)), iVersionIndex * 3) >= 0) {
                 iVersionIndex = Convert.ToInt32(Math.Round(strDatMemHex.IndexOf(System.BitConverter.ToString(System.Text.Encoding.Unicode.GetBytes(AOE3_EXE_NAME))) / 3.0f));
-                iVersionIndex += +AOE3_EXE_NAME.Length * 2;
+                iVersionIndex += AOE3_EXE_NAME.Length * 2;
                 bIsKnownVersion = true;
                 strGameVersion = "Normal";
 

@@ -1,4 +1,3 @@
-#pragma warning disable CS0828
 namespace WindowsApplication1 {
     partial class Form1 {
         private System.ComponentModel.IContainer components = null;
